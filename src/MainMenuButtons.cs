@@ -23,20 +23,20 @@ public class MainMenuButtons : MonoBehaviour
 		// left active in the scene.
 		CloseRateUs();
 	
-		bool showScreenAdd = false;
+		bool showRateUs = false;
 	
 		// The count is read before the increment below, so 0 is the very first display and never
 		// prompts; the prompt shows at counts 1, 3, 6, 9 and so on.
 		if (MASHApplication.MainMenuDisplayCount > 0) {
 
 			if (MASHApplication.MainMenuDisplayCount == 1)
-                 showScreenAdd = true;
+                 showRateUs = true;
 			else if (MASHApplication.MainMenuDisplayCount % 3 == 0)
-					showScreenAdd = true;
+					showRateUs = true;
 	
 		}
 		
-		if (showScreenAdd && RateusDialogue != null)
+		if (showRateUs && RateusDialogue != null)
 			RateusDialogue.SetActive(true);
 		
 		// Must run after the check so the next visit sees the next count.
